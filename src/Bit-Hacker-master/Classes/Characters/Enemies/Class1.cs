@@ -1,0 +1,6 @@
+namespace Bit_Hacker.Classes.Characters.Enemies
+{
+    class Class1
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace Bit_Hacker
+{
+    static class Program
+    {
+        static void Main(string[] args)
+        {
+            
+                using (Game1 game = new Game1())
+                {
+                    game.Run();
+                }
+            
+        }
+    }
+}
