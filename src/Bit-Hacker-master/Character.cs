@@ -7,7 +7,6 @@ using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Microsoft.Xna.Framework.Audio;
 using Bit_Hacker.Extensions;
-using Bit_Hacker.Classes.Weapons;
 
 namespace Bit_Hacker
 {

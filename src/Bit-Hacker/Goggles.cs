@@ -2319,11 +2319,11 @@ namespace Bit_Hacker
             mapDimension[49, 39] = wallBlock;
             if (CommandList.commandList.Contains("lens"))
             {
-                HomeFirewall.health = HomeFirewall.health - 3;
+                HomeFirewall.health = (sbyte)(HomeFirewall.health - 3);
             }
             if (CommandList.commandList.Contains("decoy"))
             {
-                Gameplay.player.Lives = Gameplay.player.Lives + 1;
+                Gameplay.player.Lives = (short)(Gameplay.player.Lives + 1);
             }
             if (CommandList.commandList.Contains("macspoof"))
             {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
+using static Bit_Hacker.GameConstants;
 
 namespace Bit_Hacker
 {

@@ -138,7 +138,7 @@ namespace Bit_Hacker
             this.frameRate = 1 / frameRate;
             frameRateTime = this.frameRate;
 
-            position = new Vector2(Game1.safeArea.Left + cell.X * Map.cellSize, Game1.safeArea.Top + cell.Y * Map.cellSize);
+            position = new Vector2(Game1.safeArea.Left + cell.X * Map.BLOCK_SIZE, Game1.safeArea.Top + cell.Y * Map.BLOCK_SIZE);
 
             color = Color.Blue;
 
@@ -231,7 +231,7 @@ namespace Bit_Hacker
                 //move the sprite to the new cell position
                 //the Game1.safeArea.Left is for allowing enough room to
                 //../../ draw the HUD around the game world
-                position = new Vector2(Game1.safeArea.Left + cell.X * Map.cellSize, Game1.safeArea.Top + cell.Y * Map.cellSize);
+                position = new Vector2(Game1.safeArea.Left + cell.X * Map.BLOCK_SIZE, Game1.safeArea.Top + cell.Y * Map.BLOCK_SIZE);
 
 
 

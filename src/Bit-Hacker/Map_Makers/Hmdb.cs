@@ -453,7 +453,7 @@ namespace Bit_Hacker
                     3,
                     TypeOfBarrier.Barrier,
                     Direction.Right,
-                    CommandList.commandList.Contains("laser+") ? 1 : r.Next(1, 5));
+                    CommandList.commandList.Contains("laser+") ? 1 : random.Next(1, 5));
             }
 
             if(CommandList.commandList.Contains("dblammo"))

@@ -1,9 +1,9 @@
 using System; using Microsoft.Xna.Framework; using System.Collections.Generic;
 using System.Linq; using Microsoft.Xna.Framework.GamerServices; using Bit_Hacker;
-namespace Bit_Hacker { class MapMaster { protected Random random = new Random(); protected byte numOfTraps = 5;
+namespace Bit_Hacker { class MapMaster { protected Random random = new Random(); protected static byte numOfTraps = 5;
 protected byte numOfPorts = 1; protected byte nextX; protected byte nextY; protected char exitLeft = '<';
-protected char exitRight = '>'; protected char exitDown = 'V'; protected char exitUp = '^';
-protected char wallBlock = 'X'; protected void CreateTrap(bool Enemy, bool Exposed, TypeOfBarrier[,] levelMap,
+protected char exitRight = '>'; protected const char exitDown = 'V'; protected char exitUp = '^';
+protected const char wallBlock = 'X'; protected void CreateTrap(bool Enemy, bool Exposed, TypeOfBarrier[,] levelMap,
 int x, int y) { for (int i = 0; i < numOfTraps; i++) { while (levelMap[nextX, nextY] != TypeOfBarrier.Nothing) { nextX = (byte)random.Next(x);
 nextY = (byte)random.Next(y); } // Spawn trap
 if (Enemy) { new EnemyTrap(new char[] {'T'}, new

@@ -5,7 +5,7 @@ namespace Bit_Hacker
 {
     class EnemyPort : InteractiveObject
     {
-        public EnemyPort(char[] symbol, Point cell, float frameRate, bool exposed,Component.TypeOfBarrier thisTypeOfBarrier)
+        public EnemyPort(char[] symbol, Point cell, float frameRate, bool exposed,TypeOfBarrier thisTypeOfBarrier)
             : base(symbol, cell, frameRate,thisTypeOfBarrier)
         {
             color = Color.Red;

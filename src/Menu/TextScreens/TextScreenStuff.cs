@@ -15,6 +15,8 @@ namespace Bit_Hacker
         protected float uscoreOn;
         protected string menuString;
         protected int a;
+        protected int lettersToType { get { return a; } set { a = value; } }
+        protected int tempPointer { get { return a; } set { a = value; } }
 
         protected string underScore = "_";
         protected string currentString = "";

@@ -1,0 +1,158 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Input;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Bit_Hacker.Tests
+{
+    /// <summary>
+    /// Runs the game frame by frame (1/60 s each) with keys held as a player holds them.
+    /// Each driver starts a new game on the title screen, with a new save folder and the trial in force.
+    /// </summary>
+    sealed class GameDriver : Game1
+    {
+        static readonly GameTime frame = new GameTime(TimeSpan.Zero, TimeSpan.FromSeconds(1.0 / 60));
+        readonly List<Keys> keys;
+
+        static GameDriver game;
+
+        public string SaveDir;
+
+        GameDriver()
+        {
+            keys = (List<Keys>)typeof(Keyboard).GetField("_keys", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Environment.SetEnvironmentVariable("BIT_HACKER_SAVE_DIR", NewSaveDir());
+            RunOneFrame();
+        }
+
+        /// <summary>
+        /// The one game of the tests (audio can't be opened twice in a process), started anew:
+        /// the title screen, an empty save folder, the trial in force.
+        /// </summary>
+        public static GameDriver Start()
+        {
+            if (game == null)
+                game = new GameDriver();
+            game.Restart(NewSaveDir());
+            return game;
+        }
+
+        static string NewSaveDir()
+        {
+            return Path.Combine(Path.GetTempPath(), "bit-hacker-tests", Guid.NewGuid().ToString());
+        }
+
+        /// <summary>Starts the game again as a new run does, with its save in saveDir.</summary>
+        public void Restart(string saveDir)
+        {
+            SaveDir = saveDir;
+            Environment.SetEnvironmentVariable("BIT_HACKER_SAVE_DIR", saveDir);
+            Guide.trialMode = true;
+            LocationList.locationUnlocked = new bool[2][];
+            Game1.pressStart = true;
+            Gameplay.backToMenu = false;
+            InteractiveObject.intObjList.Clear();
+            Character.characterList.Clear();
+            Enemy.enemyList.Clear();
+            Bullet.bulletList.Clear();
+            Gameplay.riddleList.Clear();
+            CommandList.commandList.Clear();
+            typeof(Game1).GetField("mainMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, null);
+            typeof(Game1).GetField("gameplay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, null);
+            keys.Clear();
+            LoadContent();
+            Step();
+        }
+
+        public void Step(int frames = 1)
+        {
+            for (int i = 0; i < frames; i++)
+            {
+                Update(frame);
+                Draw(frame);
+            }
+        }
+
+        public void Wait(double seconds)
+        {
+            Step((int)Math.Ceiling(seconds * 60));
+        }
+
+        /// <summary>Presses and lets go of each key in turn, a frame down and a frame up.</summary>
+        public void Press(params Keys[] presses)
+        {
+            foreach (Keys key in presses)
+            {
+                keys.Add(key);
+                Step();
+                keys.Remove(key);
+                Step();
+            }
+        }
+
+        /// <summary>Holds the keys down together for the given time.</summary>
+        public void Hold(double seconds, params Keys[] held)
+        {
+            keys.AddRange(held);
+            Wait(seconds);
+            foreach (Keys key in held)
+                keys.Remove(key);
+            Step();
+        }
+
+        /// <summary>From the title, through the login, to the main menu's options.</summary>
+        public void ToMainMenu()
+        {
+            Press(Keys.Enter);
+            Press(Keys.Enter);
+            Wait(2.1);
+            Press(Keys.Enter);
+            Assert.Equal((byte)2, State(Menu));
+        }
+
+        /// <summary>From the main menu to the location list, its typing skipped.</summary>
+        public void ToLocationList()
+        {
+            Press(Keys.Enter, Keys.Enter, Keys.Enter);
+            Assert.Equal(GameplayState.LocationList, Gameplay.gameplayState);
+        }
+
+        public MainMenu Menu
+        {
+            get { return (MainMenu)Field(this, "mainMenu"); }
+        }
+
+        public Gameplay Play
+        {
+            get { return (Gameplay)Field(this, "gameplay"); }
+        }
+
+        /// <summary>The menuTextShouldSay of a text screen: which of its screens shows.</summary>
+        public static byte State(object screen)
+        {
+            return (byte)Field(screen, "menuTextShouldSay");
+        }
+
+        public static string Text(object screen)
+        {
+            return (string)Field(screen, "currentString");
+        }
+
+        public static object Field(object owner, string name)
+        {
+            for (Type type = owner as Type ?? owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return field.GetValue(owner is Type ? null : owner);
+            }
+            throw new MissingFieldException(name);
+        }
+    }
+}
