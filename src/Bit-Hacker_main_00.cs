@@ -181,7 +181,7 @@ namespace Bit_Hacker
             {
                 this.DestroyMe();
                 Gameplay.map.levelMap[this.Cell.X, this.Cell.Y] = TypeOfBarrier.Barrier;
-                Gameplay.map.mapDimension[0, 0] = 'X';
+                Gameplay.map.mapDimension[this.Cell.X, this.Cell.Y] = 'X';
             }
             else
             {

@@ -362,7 +362,7 @@ namespace Bit_Hacker
         public override void Update(GameTime gameTime)
         {
             //death checking
-            if (Gameplay.map.levelMap[cell.X, cell.Y] == TypeOfBarrier.Bullet)
+            if (Gameplay.map.levelMap[cell.X, cell.Y] == TypeOfBarrier.PlayerBullet)
             {
                 for (int i = Bullet.bulletList.Count - 1; i >= 0; i--)
                     if (Bullet.bulletList[i].Cell == Cell)
@@ -374,7 +374,7 @@ namespace Bit_Hacker
                 Gameplay.map.levelMap[cell.X, cell.Y] = TypeOfBarrier.Enemy;
             }
             else
-                if (Gameplay.map.levelMap[cell.X, cell.Y] == TypeOfBarrier.Missile)
+                if (Gameplay.map.levelMap[cell.X, cell.Y] == TypeOfBarrier.PlayerMissile)
                 {
                     for (int i = Bullet.bulletList.Count - 1; i >= 0; i--)
                         if (Bullet.bulletList[i].Cell == Cell)

@@ -129,7 +129,7 @@ namespace Bit_Hacker
         /// </summary>
         public void DestroyMe()
         {
-            if (!(this is EnemyPort || this is HomePort))
+            if (this is EnemyPort || this is HomePort)
             {
                 exposed = true;
             }

@@ -97,6 +97,7 @@ namespace Bit_Hacker
                 if (Gameplay.backToMenu)
                 {
                     Gameplay.backToMenu = false;
+                    Character.characterList.Remove(Gameplay.player);
                     gameplay = null;
                 }
             }

@@ -57,6 +57,14 @@ namespace Bit_Hacker.Tests
             LocationList.locationUnlocked = new bool[2][];
             Game1.pressStart = true;
             Gameplay.backToMenu = false;
+            Gameplay.RiddleQuestion = false;
+            typeof(Gameplay).GetField("ShowGameOverText", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
+            Player.changeMap = false;
+            Player.halfAmmo = Player.doubleAmmo = false;
+            EnemyFirewall.bulletsDestroy = Virus.doubleSpeed = Worm.doubleSpeed = false;
+            Enemy.canBypassPlayerFirewall = Enemy.canBypassPlayerEncryption = false;
+            Game1.soundOn = true;
+            Game1.musicOn = true;
             InteractiveObject.intObjList.Clear();
             Character.characterList.Clear();
             Enemy.enemyList.Clear();
@@ -121,6 +129,102 @@ namespace Bit_Hacker.Tests
         {
             Press(Keys.Enter, Keys.Enter, Keys.Enter);
             Assert.Equal(GameplayState.LocationList, Gameplay.gameplayState);
+        }
+
+        /// <summary>Unlocks a location of the list, as winning the one before it does.</summary>
+        public static void Unlock(int x, int y)
+        {
+            if (LocationList.locationUnlocked[0] == null)
+                LocationList.locationUnlocked = new bool[][] { new bool[12], new bool[12] };
+            LocationList.locationUnlocked[x][y] = true;
+        }
+
+        /// <summary>
+        /// From the title, through the menus, the location list and the command list, into the level of
+        /// location (x, y) with these commands.
+        /// </summary>
+        public void Hack(int x, int y, params string[] commands)
+        {
+            Unlock(x, y);
+            ToMainMenu();
+            ToLocationList();
+            for (int i = 0; i < x; i++)
+                Press(Keys.Right);
+            for (int i = 0; i < y; i++)
+                Press(Keys.Down);
+            Press(Keys.Enter);
+            Wait(9);
+            Assert.Equal(GameplayState.CommandList, Gameplay.gameplayState);
+
+            Press(Keys.Enter);
+            foreach (string command in commands)
+                Choose(command);
+            Choose("*nxt-cmd");
+            Choose("*compile");
+            Press(Keys.Right, Keys.Enter);
+            Wait(7.1);
+            Assert.Equal(GameplayState.Gameplay, Gameplay.gameplayState);
+        }
+
+        /// <summary>Moves the command list's cursor to the command and selects it.</summary>
+        public void Choose(string command)
+        {
+            CommandList list = Gameplay.commandList;
+            string[,] grid = (string[,])Field(list, "listString");
+            for (int x = 0; x < grid.GetLength(0); x++)
+                for (int y = 0; y < grid.GetLength(1); y++)
+                    if (grid[x, y] == command)
+                    {
+                        while (list.listChoiceX < x) Press(Keys.Right);
+                        while (list.listChoiceX > x) Press(Keys.Left);
+                        while (list.listChoiceY < y) Press(Keys.Down);
+                        while (list.listChoiceY > y) Press(Keys.Up);
+                        Press(Keys.Enter);
+                        return;
+                    }
+            throw new ArgumentException(command);
+        }
+
+        /// <summary>Puts the player on a cell (a test's shortcut for walking there).</summary>
+        public static void Put(Point cell)
+        {
+            Gameplay.player.Cell = cell;
+            Gameplay.player.setNewPosition();
+        }
+
+        /// <summary>Takes the enemies out of the level, for a test of something else.</summary>
+        public static void RemoveEnemies()
+        {
+            Character.characterList.RemoveAll(c => c is Enemy);
+            Enemy.enemyList.Clear();
+        }
+
+        /// <summary>Runs frames until the enemy has just stepped, so it stays put for a while.</summary>
+        public void WaitForStep(Enemy enemy)
+        {
+            Point start = enemy.Cell;
+            for (int i = 0; i < 600 && enemy.Cell == start; i++)
+                Step();
+        }
+
+        /// <summary>Puts the player beside the enemy, just after it stepped, and walks him into it.</summary>
+        public void WalkInto(Enemy enemy)
+        {
+            WaitForStep(enemy);
+            Keys[] keys = { Keys.A, Keys.D, Keys.W, Keys.S };
+            Point[] from = { new Point(1, 0), new Point(-1, 0), new Point(0, 1), new Point(0, -1) };
+            for (int i = 0; i < keys.Length; i++)
+            {
+                Point cell = new Point(enemy.Cell.X + from[i].X, enemy.Cell.Y + from[i].Y);
+                TypeOfBarrier barrier = Gameplay.map.levelMap[cell.X, cell.Y];
+                if (barrier == TypeOfBarrier.Nothing || barrier == TypeOfBarrier.OutOfLevel)
+                {
+                    Put(cell);
+                    Press(keys[i]);
+                    return;
+                }
+            }
+            throw new InvalidOperationException("no room beside the enemy");
         }
 
         public MainMenu Menu

@@ -127,7 +127,7 @@ namespace Bit_Hacker
             {
                 DestroyMe();
                 Gameplay.map.levelMap[Cell.X, Cell.Y] = TypeOfBarrier.Barrier;
-                Gameplay.map.mapDimension[0, 0] ='X';
+                Gameplay.map.mapDimension[Cell.X, Cell.Y] ='X';
             }
             else
                 base.Update(gameTime);
