@@ -210,17 +210,27 @@ namespace Bit_Hacker.Tests
         /// <summary>Puts the player beside the enemy, just after it stepped, and walks him into it.</summary>
         public void WalkInto(Enemy enemy)
         {
+            Face(enemy, new[] { Keys.A, Keys.D, Keys.W, Keys.S });
+        }
+
+        /// <summary>Puts the player beside the enemy, just after it stepped, and shoots at it.</summary>
+        public void ShootAt(Enemy enemy)
+        {
+            Face(enemy, new[] { Keys.Left, Keys.Right, Keys.Up, Keys.Down });
+        }
+
+        void Face(Enemy enemy, Keys[] towards)
+        {
             WaitForStep(enemy);
-            Keys[] keys = { Keys.A, Keys.D, Keys.W, Keys.S };
             Point[] from = { new Point(1, 0), new Point(-1, 0), new Point(0, 1), new Point(0, -1) };
-            for (int i = 0; i < keys.Length; i++)
+            for (int i = 0; i < towards.Length; i++)
             {
                 Point cell = new Point(enemy.Cell.X + from[i].X, enemy.Cell.Y + from[i].Y);
                 TypeOfBarrier barrier = Gameplay.map.levelMap[cell.X, cell.Y];
                 if (barrier == TypeOfBarrier.Nothing || barrier == TypeOfBarrier.OutOfLevel)
                 {
                     Put(cell);
-                    Press(keys[i]);
+                    Press(towards[i]);
                     return;
                 }
             }
