@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.GamerServices;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
@@ -74,6 +76,9 @@ namespace Bit_Hacker.Tests
             typeof(Game1).GetField("mainMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, null);
             typeof(Game1).GetField("gameplay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, null);
             keys.Clear();
+            foreach (Cue music in new[] { MainMenu.menuMusic, Gameplay.gameplayMusic })
+                if (music != null)
+                    music.Stop(AudioStopOptions.Immediate);
             LoadContent();
             Step();
         }
@@ -192,11 +197,11 @@ namespace Bit_Hacker.Tests
             Gameplay.player.setNewPosition();
         }
 
-        /// <summary>Takes the enemies out of the level, for a test of something else.</summary>
-        public static void RemoveEnemies()
+        /// <summary>Takes the enemies (but those kept) out of the level, so that no other one meets the player.</summary>
+        public static void RemoveEnemies(params Enemy[] kept)
         {
-            Character.characterList.RemoveAll(c => c is Enemy);
-            Enemy.enemyList.Clear();
+            Character.characterList.RemoveAll(c => c is Enemy && !kept.Contains(c));
+            Enemy.enemyList.RemoveAll(e => !kept.Contains(e));
         }
 
         /// <summary>Runs frames until the enemy has just stepped, so it stays put for a while.</summary>

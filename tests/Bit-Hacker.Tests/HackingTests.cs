@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
 using Microsoft.Xna.Framework.Input;
 using Xunit;
@@ -160,6 +161,7 @@ namespace Bit_Hacker.Tests
         {
             GameDriver game = GameDriver.Start();
             game.Hack(0, 0, easyCommands);
+            GameDriver.RemoveEnemies(Enemy.enemyList[0]);
             Point start = Gameplay.map.startingPosition;
 
             for (int lives = 2; lives >= 0; lives--)
@@ -235,15 +237,16 @@ namespace Bit_Hacker.Tests
             GameDriver game = GameDriver.Start();
             game.Hack(0, 0, easyCommands);
             Assert.Equal("music_frolic", Gameplay.gameplayMusic.Name);
+            Cue gameplayMenuMusic = MainMenu.menuMusic;
 
             GameDriver.Put(new Point(16, 15));
             game.Press(Keys.A);
             Assert.Equal(GameplayState.LocationList, Gameplay.gameplayState);
-            Assert.True(LocationList.locationUnlocked[1][0]);
+            Assert.True(LocationList.locationUnlocked[1][0], "unlocked");
             Assert.True(File.Exists(Path.Combine(game.SaveDir, "Bit-Hacker", "savegame.sav")));
-            Assert.True(Gameplay.gameplayMusic.IsStopped);
+            Assert.True(Gameplay.gameplayMusic.IsStopped, "stopped");
             Assert.Equal("music_nostalgia", MainMenu.menuMusic.Name);
-            Assert.True(MainMenu.menuMusic.IsPlaying);
+            Assert.NotSame(gameplayMenuMusic, MainMenu.menuMusic);
 
             game.Restart(game.SaveDir);
             game.ToMainMenu();

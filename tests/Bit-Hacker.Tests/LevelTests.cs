@@ -112,8 +112,9 @@ namespace Bit_Hacker.Tests
             Guide.trialMode = false;
             GameDriver game = GameDriver.Start();
             Guide.trialMode = false;
-            game.Hack(0, 6, "sniff", "lens", "ezpuzz", "onehckr", "mkprt");
+            game.Hack(0, 6, "sniff", "lens", "ezpuzz", "onehckr", "macro");
             Worm worm = Enemy.enemyList.OfType<Worm>().First();
+            GameDriver.RemoveEnemies(worm);
             game.Wait(3);
             while (worm.cellList.Count < 2)
                 game.Step();
@@ -129,6 +130,7 @@ namespace Bit_Hacker.Tests
         {
             GameDriver game = GameDriver.Start();
             game.Hack(0, 0, "ffld", "sniff", "ubmb", "xtubmb", "dblammo");
+            GameDriver.RemoveEnemies(Enemy.enemyList[0], Enemy.enemyList[1]);
             game.Wait(3);
             Assert.Single(InteractiveObject.intObjList.OfType<ForceField>());
 
