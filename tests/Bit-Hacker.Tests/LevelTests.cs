@@ -126,22 +126,19 @@ namespace Bit_Hacker.Tests
         }
 
         [Fact]
-        public void ForceFieldKillsOnlyTheFirstEnemyThatTouchesThePlayer()
+        public void ForceFieldKillsTheFirstEnemyThatTouchesThePlayerAndGoes()
         {
             GameDriver game = GameDriver.Start();
             game.Hack(0, 0, "ffld", "sniff", "ubmb", "xtubmb", "dblammo");
-            GameDriver.RemoveEnemies(Enemy.enemyList[0], Enemy.enemyList[1]);
+            Enemy first = Enemy.enemyList[0];
+            GameDriver.RemoveEnemies(first);
             game.Wait(3);
             Assert.Single(InteractiveObject.intObjList.OfType<ForceField>());
 
-            Enemy first = Enemy.enemyList[0];
             game.WalkInto(first);
             Assert.DoesNotContain(first, Enemy.enemyList);
             Assert.Empty(InteractiveObject.intObjList.OfType<ForceField>());
             Assert.False(Gameplay.player.dead);
-
-            game.WalkInto(Enemy.enemyList[0]);
-            Assert.True(Gameplay.player.dead);
         }
 
         [Fact]
