@@ -76,6 +76,8 @@ namespace Bit_Hacker.Tests
             typeof(Game1).GetField("mainMenu", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, null);
             typeof(Game1).GetField("gameplay", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, null);
             keys.Clear();
+            typeof(Game).GetField("_shouldExit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, false);
+            typeof(Game).GetField("_suppressDraw", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(this, false);
             foreach (Cue music in new[] { MainMenu.menuMusic, Gameplay.gameplayMusic })
                 if (music != null)
                     music.Stop(AudioStopOptions.Immediate);
@@ -240,6 +242,12 @@ namespace Bit_Hacker.Tests
                 }
             }
             throw new InvalidOperationException("no room beside the enemy");
+        }
+
+        /// <summary>Whether the game was told to end.</summary>
+        public bool Exiting
+        {
+            get { return (bool)Field(this, "_shouldExit"); }
         }
 
         public MainMenu Menu
