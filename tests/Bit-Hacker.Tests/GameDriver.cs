@@ -245,7 +245,7 @@ namespace Bit_Hacker.Tests
         }
 
         /// <summary>Whether the game was told to end.</summary>
-        public bool Exiting
+        public bool ExitRequested
         {
             get { return (bool)Field(this, "_shouldExit"); }
         }

@@ -42,11 +42,11 @@ namespace Bit_Hacker.Tests
             Assert.Contains("sign-in is not available here", printed);
             Assert.DoesNotContain("marketplace", printed);
             Assert.Equal((byte)2, GameDriver.State(menu));
-            Assert.False(game.Exiting);
+            Assert.False(game.ExitRequested);
 
             game.Press(Keys.Down, Keys.Down, Keys.Down, Keys.Down, Keys.Enter, Keys.Down, Keys.Enter);
             Assert.True(menu.exitGame);
-            Assert.True(game.Exiting);
+            Assert.True(game.ExitRequested);
         }
 
         [Fact]
@@ -85,7 +85,7 @@ namespace Bit_Hacker.Tests
 
             game.Press(Keys.Escape, Keys.Escape, Keys.Down, Keys.Down, Keys.Down, Keys.Down, Keys.Enter);
             Assert.Equal((byte)2, GameDriver.State(game.Menu));
-            Assert.True(game.Exiting);
+            Assert.True(game.ExitRequested);
         }
     }
 }
