@@ -38,7 +38,7 @@ namespace Bit_Hacker
         public override void Draw(SpriteBatch spriteBatch, SpriteFont font)
         {
             foreach (Point bodyCell in cellList)
-                spriteBatch.DrawString(font, "X", new Vector2(Game1.safeArea.Left * 2 + bodyCell.X * Map.BLOCK_SIZE - Camera.Position.X - 10, Game1.safeArea.Top * 2 + bodyCell.Y * Map.BLOCK_SIZE - Camera.Position.Y - 25), Color.DarkRed);
+                spriteBatch.DrawString(font, "X", new Vector2(Gameplay.map.getposition(bodyCell.X, false) - Camera.Position.X - 10, Gameplay.map.getposition(bodyCell.Y, true) - Camera.Position.Y - 25), Color.DarkRed);
             base.Draw(spriteBatch, font);
         }
     }
