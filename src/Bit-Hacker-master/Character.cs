@@ -389,7 +389,7 @@ namespace Bit_Hacker
                     if (Gameplay.map.levelMap[cell.X, cell.Y] == TypeOfBarrier.ForceField)
                     {
                         for (int i = InteractiveObject.intObjList.Count - 1; i >= 0; i--)
-                            if (InteractiveObject.intObjList[i] is ForceField)
+                            if (InteractiveObject.intObjList[i] is ForceField && InteractiveObject.intObjList[i].Cell == Cell)
                             {
                                 InteractiveObject.intObjList[i].DestroyMe();
                                 break;
@@ -470,6 +470,8 @@ namespace Bit_Hacker
                             CommandList.commandList.Remove("macspoof");
                             Gameplay.player.dead = false;
                             Health = 0;
+                            DestroyMe();
+                            return;
                         }
                     }
                 }
