@@ -42,7 +42,7 @@ namespace Bit_Hacker
         public override void Update(GameTime gameTime)
         {
             spawnEnemy -= (float)gameTime.ElapsedGameTime.TotalSeconds;
-            if (spawnEnemy <= 0)
+            if (spawnEnemy <= 0 && spawnLocations.Count > 0)
             {
                 spawnEnemy = spawnEnemytimer;
                 int i = randomSpawnPoint.Next(spawnLocations.Count);
