@@ -233,7 +233,7 @@ namespace Bit_Hacker
                         if (chosenCommands.Count > 0 && cmdString.Length > 0)
                         {
                             cmdString = cmdString.Remove(cmdString.Length - chosenCommands[chosenCommands.Count - 1].Length - 1, chosenCommands[chosenCommands.Count - 1].Length + 1);
-                            chosenCommands.Remove(chosenCommands[chosenCommands.Count - 1]);
+                            chosenCommands.RemoveAt(chosenCommands.Count - 1);
                             SoundHelper.PlaySound("wrongAnswer");
                         }
                         // Otherwise, if the count is zero, give the user the option to go back, the location list
