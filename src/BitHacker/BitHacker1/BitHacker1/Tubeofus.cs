@@ -163,7 +163,7 @@ namespace Bit_Hacker
             if (CommandList.commandList.Contains("ezpuzz") || CommandList.commandList.Contains("macro"))
             {
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What spread-spectrum method does 802.11a run on?", 0, Game1.safeArea.Width);
-                Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("OFDM", "DSSS", "Ad Hoc", "IEEE", 1);
+                Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("OFDM", "DSSS", "Ad Hoc", "IEEE", 0);
             }
             else
             {
