@@ -64,7 +64,8 @@ namespace Bit_Hacker
             MainMenu.menuMusic.Play();
 
             device = StorageDevice.EndShowSelector(StorageDevice.BeginShowSelector(null, null));
-            DoLoadGame(device);
+            if (device != null)
+                DoLoadGame(device);
         }
 
         protected override void Update(GameTime gameTime)
