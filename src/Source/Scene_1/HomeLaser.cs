@@ -68,7 +68,7 @@ namespace Bit_Hacker
                 switch (directionToShoot)
                 {
                     case Direction.Up:
-                        for (int i = Cell.Y - 1; i >= Cell.Y - 1 - distance; i--)
+                        for (int i = Cell.Y - 1; i > Cell.Y - 1 - distance; i--)
                         {
                             if (Gameplay.map.levelMap[Cell.X, i] == TypeOfBarrier.Enemy)
                             {
@@ -107,7 +107,7 @@ namespace Bit_Hacker
                         break;
 
                     case Direction.Left:
-                        for (int i = Cell.X - 1; i >= Cell.X - 1 - distance; i--)
+                        for (int i = Cell.X - 1; i > Cell.X - 1 - distance; i--)
                         {
                             if (Gameplay.map.levelMap[i, Cell.Y] == TypeOfBarrier.Enemy)
                             {
