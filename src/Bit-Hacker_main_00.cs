@@ -84,7 +84,7 @@ namespace Bit_Hacker
                 switch (this.directionToShoot)
                 {
                     case Direction.Up:
-                        for (int i = this.Cell.Y - 1; i >= this.Cell.Y - 1 - this.distance; i--)
+                        for (int i = this.Cell.Y - 1; i > this.Cell.Y - 1 - this.distance; i--)
                         {
                             if (new Point(this.Cell.X, i) == Gameplay.player.Cell)
                             {
@@ -150,7 +150,7 @@ namespace Bit_Hacker
                         break;
 
                     case Direction.Left:
-                        for (int i = this.Cell.X - 1; i >= this.Cell.X - 1 - this.distance; i--)
+                        for (int i = this.Cell.X - 1; i > this.Cell.X - 1 - this.distance; i--)
                         {
                             if (new Point(i, this.Cell.Y) == Gameplay.player.Cell)
                             {
