@@ -342,7 +342,8 @@ namespace Bit_Hacker
             Worm.doubleSpeed = false;
             Player.halfAmmo = false;
             Player.doubleAmmo = false;
-            Game1.DoSaveGame(Game1.device);
+            if (Game1.device != null)
+                Game1.DoSaveGame(Game1.device);
             Gameplay.locationList = new LocationList();
         }
 
