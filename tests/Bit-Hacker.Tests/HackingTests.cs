@@ -68,6 +68,13 @@ namespace Bit_Hacker.Tests
             Assert.Equal((byte)1, GameDriver.State(list));
             Assert.Empty(CommandList.commandList);
 
+            game.Choose("dblammo");
+            game.Choose("snk");
+            game.Choose("dblammo");
+            game.Press(Keys.Back, Keys.Back);
+            Assert.Equal("dblammo ", GameDriver.Field(list, "cmdString"));
+            game.Press(Keys.Back);
+
             game.Choose("*compile");
             Assert.True((bool)GameDriver.Field(list, "notEnoughChoices"));
             Assert.Equal("You need to input at least 5 commands!", GameDriver.Field(list, "needMoreCommands"));
@@ -205,6 +212,23 @@ namespace Bit_Hacker.Tests
             Assert.Equal(2, Gameplay.player.Lives);
             Assert.Equal(Gameplay.map.startingPosition, Gameplay.player.Cell);
             Assert.Contains(riddle, InteractiveObject.intObjList);
+        }
+
+        [Fact]
+        public void MacspoofSavesThePlayerFromTheFirstVirus()
+        {
+            GameDriver game = GameDriver.Start();
+            game.Hack(1, 1, "macspoof", "sniff", "ubmb", "xtubmb", "dblammo");
+            Virus virus = Enemy.enemyList.OfType<Virus>().First();
+            GameDriver.RemoveEnemies(virus);
+
+            game.Wait(3);
+            game.WalkInto(virus);
+            game.Step();
+            Assert.False(Gameplay.player.dead);
+            Assert.Equal(3, Gameplay.player.Lives);
+            Assert.DoesNotContain(virus, Enemy.enemyList);
+            Assert.DoesNotContain("macspoof", CommandList.commandList);
         }
 
         [Fact]

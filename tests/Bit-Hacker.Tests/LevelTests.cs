@@ -89,6 +89,22 @@ namespace Bit_Hacker.Tests
         }
 
         [Fact]
+        public void OfdmAnswersTheEasy80211aRiddle()
+        {
+            Guide.trialMode = false;
+            GameDriver game = GameDriver.Start();
+            Guide.trialMode = false;
+            game.Hack(1, 10, "ezpuzz", "sniff", "ubmb", "xtubmb", "dblammo");
+            GameDriver.RemoveEnemies();
+            Riddle riddle = Gameplay.riddleList.Single(r => r.Question.Contains("802.11a"));
+
+            GameDriver.Put(new Point(riddle.Cell.X + 1, riddle.Cell.Y));
+            game.Press(Keys.A, Keys.Enter);
+            Assert.DoesNotContain(riddle, InteractiveObject.intObjList);
+            Assert.Equal(3, Gameplay.player.Lives);
+        }
+
+        [Fact]
         public void WithDdosBulletsWearAFirewallBlockDown()
         {
             GameDriver game = GameDriver.Start();
