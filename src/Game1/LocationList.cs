@@ -59,7 +59,7 @@ namespace Bit_Hacker
 
         public GameplayState Update(GameTime gameTime)
         {
-            if (a > 0)
+            if (lettersToType > 0)
             {
                 animate(gameTime);
             }
@@ -76,7 +76,7 @@ namespace Bit_Hacker
                 Gameplay.locationList = new LocationList();
             }
 
-            if (a > 0)
+            if (lettersToType > 0)
             {
                 // Skip the typing animation
                 if ((Game1.currentGamePadState.Buttons.A == ButtonState.Pressed &&
@@ -86,7 +86,7 @@ namespace Bit_Hacker
                     (Game1.currentKeyState.IsKeyDown(Keys.Enter) &&
                      Game1.previousKeyState.IsKeyUp(Keys.Enter)))
                 {
-                    a = 0;
+                    lettersToType = 0;
                     currentString = menuString;
                     typeLetter = typeLetterReset;
                 }
@@ -288,7 +288,7 @@ namespace Bit_Hacker
                     menuString = Game1.WordWrap(
                         "Please begin by choosing a location to hack below:",
                         0, Game1.safeArea.Width);
-                    a = menuString.Length;
+                    lettersToType = menuString.Length;
                     break;
 
                 case 1:

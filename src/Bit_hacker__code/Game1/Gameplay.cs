@@ -265,12 +265,12 @@ namespace Bit_Hacker
                         if (lettersLeft == gameOverText.Length)//first show
                         {
                             menuString = gameOverText;
-                            tempPointer = lettersLeft;
+                            lettersToType = lettersLeft;
                         }
 
                         animate(gameTime);
 
-                        lettersLeft = tempPointer;
+                        lettersLeft = lettersToType;
 
                         if (Game1.currentGamePadState.Buttons.A == 
                             Microsoft.Xna.Framework.Input.ButtonState.Pressed 
@@ -281,7 +281,7 @@ namespace Bit_Hacker
                              || Game1.currentKeyState.IsKeyDown(Keys.Enter) 
                             && Game1.previousKeyState.IsKeyUp(Keys.Enter))//instead of waiting show all text
                         {
-                            lettersLeft = tempPointer = 0;
+                            lettersLeft = lettersToType = 0;
                             currentString = menuString;
                             typeLetter = typeLetterReset;
                         }

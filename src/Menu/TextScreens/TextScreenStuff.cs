@@ -14,9 +14,7 @@ namespace Bit_Hacker
         protected float typeLetter;
         protected float uscoreOn;
         protected string menuString;
-        protected int a;
-        protected int lettersToType { get { return a; } set { a = value; } }
-        protected int tempPointer { get { return a; } set { a = value; } }
+        protected int lettersToType;
 
         protected string underScore = "_";
         protected string currentString = "";
@@ -30,8 +28,8 @@ namespace Bit_Hacker
             {
                 if (menuTextShouldSay != 4) typeLetter = typeLetterReset;
                 else typeLetter = tutTypeLetterReset;
-                currentString += menuString[menuString.Length - a];
-                a--;
+                currentString += menuString[menuString.Length - lettersToType];
+                lettersToType--;
             }
             else if(typeLetter > 0f)
             {

@@ -90,14 +90,14 @@ namespace Bit_Hacker
         // Update
         public GameplayState Update(GameTime gameTime)
         {
-            if (a > 0)
+            if (lettersToType > 0)
                 animate(gameTime);
             else
                 if (menuTextShouldSay == 0)
                     menuTextShouldSay = 1;
 
             // 1. If the text animation is going on
-            if (a > 0)
+            if (lettersToType > 0)
             {
                 if ((GamePad.GetState(PlayerIndex.One).Buttons.A == ButtonState.Pressed &&
                      Game1.previousGamePadState.Buttons.A == ButtonState.Released) ||
@@ -106,7 +106,7 @@ namespace Bit_Hacker
                     (Keyboard.GetState().IsKeyDown(Keys.Enter) &&
                      Game1.previousKeyState.IsKeyUp(Keys.Enter)))
                 {
-                    a = 0;
+                    lettersToType = 0;
                     currentString = menuString;
                     typeLetter = typeLetterReset;
                 }
@@ -542,8 +542,8 @@ namespace Bit_Hacker
             currentString = "";
             switch (menuTextShouldSay)
             {
-                case 0: menuString = Game1.WordWrap("Choose 10 commands below. They do not have to be all together. Select \"next-cmd\" to start a new line.", 0, Game1.safeArea.Width); a = menuString.Length; break;
-                case 1: currentString = Game1.WordWrap("Choose 10 commands below. They do not have to be all together. Select \"next-cmd\" to start a new line.", 0, Game1.safeArea.Width); a = 0; break;
+                case 0: menuString = Game1.WordWrap("Choose 10 commands below. They do not have to be all together. Select \"next-cmd\" to start a new line.", 0, Game1.safeArea.Width); lettersToType = menuString.Length; break;
+                case 1: currentString = Game1.WordWrap("Choose 10 commands below. They do not have to be all together. Select \"next-cmd\" to start a new line.", 0, Game1.safeArea.Width); lettersToType = 0; break;
             }
         }
 
