@@ -40,7 +40,7 @@ namespace Bit_Hacker
                 Virus.doubleSpeed = true;
                 CommandList.commandList.Remove("frzvirus");
             }
-             for (int debugSpy1a = 0; debugSpy1a < (CommandList.commandList.Contains("decoy") ? 2 : 1); debugSpy1a++) {
+             for (int i = 0; i < (CommandList.commandList.Contains("decoy") ? 2 : 1); i++) {
                   new Spyware(new Point(12, 2), new char[2] { 'S', 'Z' }, 3f);
                   new Spyware(new Point(20, 2), new char[2] { 'S', 'Z' }, 3f);
                   new Spyware(new Point(24, 3), new char[2] { 'S', 'Z' }, 3f);

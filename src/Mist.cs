@@ -1506,10 +1506,10 @@ namespace Bit_Hacker
                 Enemy.canBypassPlayerFirewall = true;
             if (CommandList.commandList.Contains("xtubmb"))
             {
-                byte xTra = numOfTraps;
+                byte temp = numOfTraps;
                 numOfTraps = 1;
                 CreateTrap(true, false, levelMap, x, y);
-                numOfTraps = xTra;
+                numOfTraps = temp;
             }
             if (CommandList.commandList.Contains("ubmb"))
                 Gameplay.player.Traps += 1;
