@@ -49,24 +49,24 @@ namespace Bit_Hacker
                     spyPos13 = new Point(28, 20), spyPos14 = new Point(28, 13), spyPos15 = new Point(32, 15),
                     spyPos16 = new Point(32, 7), spyPos17 = new Point(23, 10), spyPos18 = new Point(27, 9);
 
-                new Spyware(spyPos, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos2, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos3, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos4, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos5, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos6, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos7, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos8, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos9, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos10, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos11, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos12, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos13, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos14, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos15, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos16, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos17, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
-                new Spyware(spyPos18, new char[] { 'S', 'Z' }, GameConstants.playerOffset);
+                new Spyware(spyPos, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos2, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos3, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos4, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos5, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos6, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos7, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos8, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos9, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos10, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos11, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos12, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos13, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos14, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos15, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos16, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos17, new char[] { 'S', 'Z' }, GameConstants.frameRate);
+                new Spyware(spyPos18, new char[] { 'S', 'Z' }, GameConstants.frameRate);
             #endregion
 
             #region Virus
@@ -75,9 +75,9 @@ namespace Bit_Hacker
 
                 Point vPos1 = new Point(10, 11), vPos2 = new Point(13, 22), vPos3 = new Point(29, 3);
 
-                new Virus(vPos1, new char[] { '#', '&' }, GameConstants.playerOffset);
-                new Virus(vPos2, new char[] { '=', '-'}, GameConstants.playerOffset);
-                new Virus(vPos3, new char[] { 'x', '+' }, GameConstants.playerOffset);
+                new Virus(vPos1, new char[] { '#', '&' }, GameConstants.frameRate);
+                new Virus(vPos2, new char[] { '=', '-'}, GameConstants.frameRate);
+                new Virus(vPos3, new char[] { 'x', '+' }, GameConstants.frameRate);
             }
 
             #endregion
@@ -85,13 +85,13 @@ namespace Bit_Hacker
             #region HomeServers
             // Home servers are boxes
 
-            new HomeServer(new char[] { 'H' }, new Point(13, 3), GameConstants.playerOffset, TypeOfBarrier.Home);
+            new HomeServer(new char[] { 'H' }, new Point(13, 3), GameConstants.frameRate, TypeOfBarrier.Home);
 
-            new HomeServer(new char[] { 'H' }, new Point(14, 3), GameConstants.playerOffset, TypeOfBarrier.Home);
+            new HomeServer(new char[] { 'H' }, new Point(14, 3), GameConstants.frameRate, TypeOfBarrier.Home);
 
-            new HomeServer(new char[] { 'H' }, new Point(13, 4), GameConstants.playerOffset, TypeOfBarrier.Home);
+            new HomeServer(new char[] { 'H' }, new Point(13, 4), GameConstants.frameRate, TypeOfBarrier.Home);
 
-            new HomeServer(new char[] { 'H' }, new Point(14, 4), GameConstants.playerOffset, TypeOfBarrier.Home);
+            new HomeServer(new char[] { 'H' }, new Point(14, 4), GameConstants.frameRate, TypeOfBarrier.Home);
 
             #endregion
 
@@ -99,17 +99,17 @@ namespace Bit_Hacker
 
             // Didn't play Spyware Buddy
             if (!CommandList.commandList.Contains("spybud"))
-                new HomeFirewall(new char[] { '$', '*' }, new Point(8, 22), GameConstants.playerOffset, true, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[] { '$', '*' }, new Point(8, 22), GameConstants.frameRate, true, TypeOfBarrier.EnemyDeath);
 
 
-            new HomeFirewall(new char[] { '$', '*' }, new Point(8, 23), GameConstants.playerOffset, true, TypeOfBarrier.EnemyDeath);
+            new HomeFirewall(new char[] { '$', '*' }, new Point(8, 23), GameConstants.frameRate, true, TypeOfBarrier.EnemyDeath);
 
             // played encrypt
             if (CommandList.commandList.Contains("encrypt"))
             {
-                new HomeEncryption(new char[] { '#', '*' }, new Point(9, 22), GameConstants.playerOffset, true, TypeOfBarrier.HomeEncrypt);
+                new HomeEncryption(new char[] { '#', '*' }, new Point(9, 22), GameConstants.frameRate, true, TypeOfBarrier.HomeEncrypt);
 
-                new HomeEncryption(new char[] { '#', '*' }, new Point(9, 23), GameConstants.playerOffset, true, TypeOfBarrier.HomeEncrypt);
+                new HomeEncryption(new char[] { '#', '*' }, new Point(9, 23), GameConstants.frameRate, true, TypeOfBarrier.HomeEncrypt);
             }
 
             #endregion
@@ -119,8 +119,8 @@ namespace Bit_Hacker
             // destroy
             if (!CommandList.commandList.Contains("dstry"))
             {
-                Gameplay.riddleList.Add(new Riddle(new char[] { '?' }, new Point(29, 12), GameConstants.playerOffset,
-                     new EnemyFirewall(new char[] { '$', '*' }, new Point(19, 18), GameConstants.playerOffset, 
+                Gameplay.riddleList.Add(new Riddle(new char[] { '?' }, new Point(29, 12), GameConstants.frameRate,
+                     new EnemyFirewall(new char[] { '$', '*' }, new Point(19, 18), GameConstants.frameRate, 
                          1, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
 
                 if (CommandList.commandList.Contains("ezpuzz"))
@@ -140,14 +140,14 @@ namespace Bit_Hacker
                         "Motherboard manual", "BIOS information", "At the PC Boot up information screen", 1);
                 }
 
-                new EnemyFirewall(new char[] { '$', '*' }, new Point(20, 18), GameConstants.playerOffset,
+                new EnemyFirewall(new char[] { '$', '*' }, new Point(20, 18), GameConstants.frameRate,
                         1, TypeOfBarrier.EnemyFirewall);
             }
 
             
 
-                Gameplay.riddleList.Add(new Riddle(new char[] { '?' }, new Point(19, 17), GameConstants.playerOffset,
-                    new EnemyFirewall(new char[] { '$', '*' }, new Point(17, 9), GameConstants.playerOffset, 
+                Gameplay.riddleList.Add(new Riddle(new char[] { '?' }, new Point(19, 17), GameConstants.frameRate,
+                    new EnemyFirewall(new char[] { '$', '*' }, new Point(17, 9), GameConstants.frameRate, 
                          2, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
 
                 if (CommandList.commandList.Contains("ezpuzz"))
@@ -168,15 +168,15 @@ namespace Bit_Hacker
                 }
 
 
-                new EnemyFirewall(new char[] { '$', '*' }, new Point(17, 10), GameConstants.playerOffset,
+                new EnemyFirewall(new char[] { '$', '*' }, new Point(17, 10), GameConstants.frameRate,
                         2, TypeOfBarrier.EnemyFirewall);
 
         
 
-                new EnemyFirewall(new char[] { '$', '*' }, new Point(26, 11), GameConstants.playerOffset,
+                new EnemyFirewall(new char[] { '$', '*' }, new Point(26, 11), GameConstants.frameRate,
                         2, TypeOfBarrier.EnemyFirewall);
 
-                new EnemyFirewall(new char[] { '$', '*' }, new Point(27, 11), GameConstants.playerOffset,
+                new EnemyFirewall(new char[] { '$', '*' }, new Point(27, 11), GameConstants.frameRate,
                         2, TypeOfBarrier.EnemyFirewall);
 
             
@@ -184,8 +184,8 @@ namespace Bit_Hacker
             if (CommandList.commandList.Contains("crte"))
             {
 
-                Gameplay.riddleList.Add(new Riddle(new char[] { '?' }, new Point(18, 9), GameConstants.playerOffset,
-                    new EnemyFirewall(new char[] { '$', '*' }, new Point(28, 8), GameConstants.playerOffset, 
+                Gameplay.riddleList.Add(new Riddle(new char[] { '?' }, new Point(18, 9), GameConstants.frameRate,
+                    new EnemyFirewall(new char[] { '$', '*' }, new Point(28, 8), GameConstants.frameRate, 
                          3, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
 
                 if (CommandList.commandList.Contains("ezpuzz"))
@@ -205,7 +205,7 @@ namespace Bit_Hacker
                         "20 + 4 pin", "18 + 6 pin", "8-pin", 1);
                 }
 
-                new EnemyFirewall(new char[] { '$', '*' }, new Point(29, 8), GameConstants.playerOffset,
+                new EnemyFirewall(new char[] { '$', '*' }, new Point(29, 8), GameConstants.frameRate,
                         3, TypeOfBarrier.EnemyFirewall);
             }
 
@@ -213,10 +213,10 @@ namespace Bit_Hacker
 
             #region EnemyServers
 
-            new EnemyServer(new char[] { 'E' }, new Point(26, 6), GameConstants.playerOffset, TypeOfBarrier.Exit);
+            new EnemyServer(new char[] { 'E' }, new Point(26, 6), GameConstants.frameRate, TypeOfBarrier.Exit);
             mapDimension[27, 6] = exitLeft;
 
-            new EnemyServer(new char[] { 'E' }, new Point(26, 7), GameConstants.playerOffset, TypeOfBarrier.Exit);
+            new EnemyServer(new char[] { 'E' }, new Point(26, 7), GameConstants.frameRate, TypeOfBarrier.Exit);
             mapDimension[27, 7] = exitLeft;
             #endregion
 
@@ -1120,7 +1120,7 @@ namespace Bit_Hacker
                 HomeFirewall.health -= 3;
 
             if (CommandList.commandList.Contains("buzz"))
-                new EnemyLaser(new char[] { 'X' }, new Point(30, 15), GameConstants.playerOffset, TypeOfBarrier.Barrier, Direction.Left, 5);
+                new EnemyLaser(new char[] { 'X' }, new Point(30, 15), GameConstants.frameRate, TypeOfBarrier.Barrier, Direction.Left, 5);
 
             // Ports only appear while they aren't fixed
             if (!CommandList.commandList.Contains("fixprt"))
@@ -1136,7 +1136,7 @@ namespace Bit_Hacker
                 Gameplay.player.canBypassEnemyEncryption = true;
 
             if (CommandList.commandList.Contains("ffld"))
-                new ForceField(new char[] { 'X' }, Point.Zero, GameConstants.playerOffset, TypeOfBarrier.EnemyDeath);
+                new ForceField(new char[] { 'X' }, Point.Zero, GameConstants.frameRate, TypeOfBarrier.EnemyDeath);
 
             if (CommandList.commandList.Contains("phish"))
                 Enemy.canBypassPlayerFirewall = true;
@@ -1158,7 +1158,7 @@ namespace Bit_Hacker
 
             #endregion
 
-            new EnemySpawn(new char[] { '}' }, new Point(17, 23), GameConstants.playerOffset, TypeOfBarrier.SpawnPoint, EnemyType.Spyware);
+            new EnemySpawn(new char[] { '}' }, new Point(17, 23), GameConstants.frameRate, TypeOfBarrier.SpawnPoint, EnemyType.Spyware);
         }
         #endregion
     }

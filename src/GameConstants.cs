@@ -3,9 +3,8 @@ namespace Bit_Hacker
     static class GameConstants
     {
         /// <summary>
-        /// The frame rate that the maps give their objects (Batnt calls it playerOffset, Mudhouse FONTSCALE).
+        /// The frame rate that the maps give their objects.
         /// </summary>
-        public const float playerOffset = 3f;
-        public const float FONTSCALE = playerOffset;
+        public const float frameRate = 3f;
     }
 }

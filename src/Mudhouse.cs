@@ -27,74 +27,74 @@ namespace Bit_Hacker
             }
 			
             
-			new Spyware(new Point(7, 5), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(33, 5), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(5, 11), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(9, 11), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(14, 11), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(20, 11), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(25, 11), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(30, 11), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(36, 11), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(36, 14), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(2, 14), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(36, 17), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(2, 17), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(15, 19), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(24, 20), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(2, 23), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(17, 24), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(21, 24), new char[2] { 'S', 'Z' }, FONTSCALE);
-			new Spyware(new Point(36, 24), new char[2] { 'S', 'Z' }, FONTSCALE);
+			new Spyware(new Point(7, 5), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(33, 5), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(5, 11), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(9, 11), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(14, 11), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(20, 11), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(25, 11), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(30, 11), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(36, 11), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(36, 14), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(2, 14), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(36, 17), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(2, 17), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(15, 19), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(24, 20), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(2, 23), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(17, 24), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(21, 24), new char[2] { 'S', 'Z' }, frameRate);
+			new Spyware(new Point(36, 24), new char[2] { 'S', 'Z' }, frameRate);
 
 
-			new Virus(new Point(13, 5), new char[2] { '@', 'O' }, FONTSCALE);
-			new Virus(new Point(27, 5), new char[2] { '#', '&' }, FONTSCALE);
-			new Virus(new Point(2, 20), new char[2] { '=', '-' }, FONTSCALE);
-			new Virus(new Point(36, 20), new char[2] { 'x', '+' }, FONTSCALE);
-			new Virus(new Point(19, 24), new char[2] { '@', 'O' }, FONTSCALE);
+			new Virus(new Point(13, 5), new char[2] { '@', 'O' }, frameRate);
+			new Virus(new Point(27, 5), new char[2] { '#', '&' }, frameRate);
+			new Virus(new Point(2, 20), new char[2] { '=', '-' }, frameRate);
+			new Virus(new Point(36, 20), new char[2] { 'x', '+' }, frameRate);
+			new Virus(new Point(19, 24), new char[2] { '@', 'O' }, frameRate);
 
 
-			new Worm(new Point(17, 16), new char[1] { 'X' }, FONTSCALE);
-			new Worm(new Point(5, 25), new char[1] { 'X' }, FONTSCALE);
-			new Worm(new Point(29, 25), new char[1] { 'X' }, FONTSCALE);
+			new Worm(new Point(17, 16), new char[1] { 'X' }, frameRate);
+			new Worm(new Point(5, 25), new char[1] { 'X' }, frameRate);
+			new Worm(new Point(29, 25), new char[1] { 'X' }, frameRate);
 
 
-            new HomeServer(new char[1] { 'H'}, new Point(19, 2), FONTSCALE, TypeOfBarrier.Home);
-            new HomeServer(new char[1] { 'H'}, new Point(20, 2), FONTSCALE, TypeOfBarrier.Home);
-            new HomeServer(new char[1] { 'H'}, new Point(19, 3), FONTSCALE, TypeOfBarrier.Home);
-            new HomeServer(new char[1] { 'H'}, new Point(20, 3), FONTSCALE, TypeOfBarrier.Home);
+            new HomeServer(new char[1] { 'H'}, new Point(19, 2), frameRate, TypeOfBarrier.Home);
+            new HomeServer(new char[1] { 'H'}, new Point(20, 2), frameRate, TypeOfBarrier.Home);
+            new HomeServer(new char[1] { 'H'}, new Point(19, 3), frameRate, TypeOfBarrier.Home);
+            new HomeServer(new char[1] { 'H'}, new Point(20, 3), frameRate, TypeOfBarrier.Home);
 
 
             if (!CommandList.commandList.Contains("dstry"))
             {
                 if (!CommandList.commandList.Contains("spybud"))
                 {
-                    new HomeFirewall(new char[2] { '$', '*' }, new Point(18, 2), FONTSCALE, true, TypeOfBarrier.EnemyDeath);
-                    new HomeFirewall(new char[2] { '$', '*' }, new Point(19, 4), FONTSCALE, true, TypeOfBarrier.EnemyDeath);
-                    new HomeFirewall(new char[2] { '$', '*' }, new Point(21, 3), FONTSCALE, true, TypeOfBarrier.EnemyDeath);
+                    new HomeFirewall(new char[2] { '$', '*' }, new Point(18, 2), frameRate, true, TypeOfBarrier.EnemyDeath);
+                    new HomeFirewall(new char[2] { '$', '*' }, new Point(19, 4), frameRate, true, TypeOfBarrier.EnemyDeath);
+                    new HomeFirewall(new char[2] { '$', '*' }, new Point(21, 3), frameRate, true, TypeOfBarrier.EnemyDeath);
                 }
-                new HomeFirewall(new char[2] { '$', '*' }, new Point(18, 3), FONTSCALE, true, TypeOfBarrier.EnemyDeath);
-                new HomeFirewall(new char[2] { '$', '*' }, new Point(20, 4), FONTSCALE, true, TypeOfBarrier.EnemyDeath);
-                new HomeFirewall(new char[2] { '$', '*' }, new Point(21, 2), FONTSCALE, true, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[2] { '$', '*' }, new Point(18, 3), frameRate, true, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[2] { '$', '*' }, new Point(20, 4), frameRate, true, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[2] { '$', '*' }, new Point(21, 2), frameRate, true, TypeOfBarrier.EnemyDeath);
             }
             if (CommandList.commandList.Contains("crte"))
             {
                 if (!CommandList.commandList.Contains("spybud"))
                 {
-                    new HomeFirewall(new char[2] { '$', '*' }, new Point(17, 2), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
-                    new HomeFirewall(new char[2] { '$', '*' }, new Point(18, 4), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
-                    new HomeFirewall(new char[2] { '$', '*' }, new Point(20, 5), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
-                    new HomeFirewall(new char[2] { '$', '*' }, new Point(22, 3), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
+                    new HomeFirewall(new char[2] { '$', '*' }, new Point(17, 2), frameRate, false, TypeOfBarrier.EnemyDeath);
+                    new HomeFirewall(new char[2] { '$', '*' }, new Point(18, 4), frameRate, false, TypeOfBarrier.EnemyDeath);
+                    new HomeFirewall(new char[2] { '$', '*' }, new Point(20, 5), frameRate, false, TypeOfBarrier.EnemyDeath);
+                    new HomeFirewall(new char[2] { '$', '*' }, new Point(22, 3), frameRate, false, TypeOfBarrier.EnemyDeath);
                 }
-                new HomeFirewall(new char[2] { '$', '*' }, new Point(17, 3), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
-                new HomeFirewall(new char[2] { '$', '*' }, new Point(19, 5), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
-                new HomeFirewall(new char[2] { '$', '*' }, new Point(21, 4), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
-                new HomeFirewall(new char[2] { '$', '*' }, new Point(22, 2), FONTSCALE, false, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[2] { '$', '*' }, new Point(17, 3), frameRate, false, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[2] { '$', '*' }, new Point(19, 5), frameRate, false, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[2] { '$', '*' }, new Point(21, 4), frameRate, false, TypeOfBarrier.EnemyDeath);
+                new HomeFirewall(new char[2] { '$', '*' }, new Point(22, 2), frameRate, false, TypeOfBarrier.EnemyDeath);
             }
 
 
-			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(21, 22), FONTSCALE, new EnemyFirewall(new char[2] { '$', '*' }, new Point(18, 25), FONTSCALE, 1, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
+			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(21, 22), frameRate, new EnemyFirewall(new char[2] { '$', '*' }, new Point(18, 25), frameRate, 1, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
             if (CommandList.commandList.Contains("ezpuzz"))
             {
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What's the communication between the CPU and all other devices?", 0, Game1.safeArea.Width);
@@ -105,9 +105,9 @@ namespace Bit_Hacker
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("Where would you use the term \"buffering\"?", 0, Game1.safeArea.Width);
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("CPU", "Audio", "Video", "All of the above", 3);
             }
-            new EnemyFirewall(new char[2] { '$', '*' }, new Point(20, 25), FONTSCALE, 1, TypeOfBarrier.EnemyFirewall);
+            new EnemyFirewall(new char[2] { '$', '*' }, new Point(20, 25), frameRate, 1, TypeOfBarrier.EnemyFirewall);
             
-			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(31, 8), FONTSCALE,new EnemyFirewall(new char[2] { '$', '*' }, new Point(17, 23), FONTSCALE, 2, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
+			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(31, 8), frameRate,new EnemyFirewall(new char[2] { '$', '*' }, new Point(17, 23), frameRate, 2, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
             if (CommandList.commandList.Contains("ezpuzz"))
             {
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("If you got a brand new motherboard and it's not working, but replacing it with a new mobo works. what's likely the cause of the bad mobo?", 0, Game1.safeArea.Width);
@@ -118,14 +118,14 @@ namespace Bit_Hacker
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What can prevent other people from reading a file?", 0, Game1.safeArea.Width);
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("Compression", "Deleting", "Encryption", "Placing it in only your user folder", 2);
             }
-            new EnemyFirewall(new char[2] { '$', '*' }, new Point(18, 23), FONTSCALE, 2, TypeOfBarrier.EnemyFirewall);
-            new EnemyFirewall(new char[2] { '$', '*' }, new Point(19, 23), FONTSCALE, 2, TypeOfBarrier.EnemyFirewall);
-            new EnemyFirewall(new char[2] { '$', '*' }, new Point(20, 23), FONTSCALE, 2, TypeOfBarrier.EnemyFirewall);
-            new EnemyFirewall(new char[2] { '$', '*' }, new Point(21, 23), FONTSCALE, 2, TypeOfBarrier.EnemyFirewall);
-            new EnemyFirewall(new char[2] { '$', '*' }, new Point(35, 7), FONTSCALE, 2, TypeOfBarrier.EnemyFirewall);
+            new EnemyFirewall(new char[2] { '$', '*' }, new Point(18, 23), frameRate, 2, TypeOfBarrier.EnemyFirewall);
+            new EnemyFirewall(new char[2] { '$', '*' }, new Point(19, 23), frameRate, 2, TypeOfBarrier.EnemyFirewall);
+            new EnemyFirewall(new char[2] { '$', '*' }, new Point(20, 23), frameRate, 2, TypeOfBarrier.EnemyFirewall);
+            new EnemyFirewall(new char[2] { '$', '*' }, new Point(21, 23), frameRate, 2, TypeOfBarrier.EnemyFirewall);
+            new EnemyFirewall(new char[2] { '$', '*' }, new Point(35, 7), frameRate, 2, TypeOfBarrier.EnemyFirewall);
             
 			
-			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(7, 8), FONTSCALE, new EnemyFirewall(new char[2] { '$', '*' }, new Point(19, 21), FONTSCALE, 3, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
+			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(7, 8), frameRate, new EnemyFirewall(new char[2] { '$', '*' }, new Point(19, 21), frameRate, 3, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
             if (CommandList.commandList.Contains("ezpuzz"))
             {
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("How many pins can be found on a SATA power cable?", 0, Game1.safeArea.Width);
@@ -136,7 +136,7 @@ namespace Bit_Hacker
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What's the maximum length a USB cable can reach?", 0, Game1.safeArea.Width);
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("0.5 meters", "1 meter", "3 meters", "5 meters", 3);
             }
-			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(35, 8), FONTSCALE, new EnemyFirewall(new char[2] { '$', '*' }, new Point(10, 15), FONTSCALE, 4, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
+			Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(35, 8), frameRate, new EnemyFirewall(new char[2] { '$', '*' }, new Point(10, 15), frameRate, 4, TypeOfBarrier.EnemyFirewall), TypeOfBarrier.Question));
             if (CommandList.commandList.Contains("ezpuzz"))
             {
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What's the maximum size an INT13 can use?", 0, Game1.safeArea.Width);
@@ -147,10 +147,10 @@ namespace Bit_Hacker
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("Which is a \"consumable\"?", 0, Game1.safeArea.Width);
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("HDD Space", "Memory", "Paper", "None of the above", 2);
             }
-            new EnemyFirewall(new char[2] { '$', '*' }, new Point(28, 15), FONTSCALE, 4, TypeOfBarrier.EnemyFirewall);
+            new EnemyFirewall(new char[2] { '$', '*' }, new Point(28, 15), frameRate, 4, TypeOfBarrier.EnemyFirewall);
 			
-			new EnemyEncryption(new char[2] { '#', '*' }, new Point(8, 8), FONTSCALE, 1, TypeOfBarrier.EnemyEncryption);
-            Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(37, 28), FONTSCALE, new EnemyEncryption(new char[2] { '#', '*' }, new Point(30, 8), FONTSCALE, 1, TypeOfBarrier.EnemyEncryption), TypeOfBarrier.Question));
+			new EnemyEncryption(new char[2] { '#', '*' }, new Point(8, 8), frameRate, 1, TypeOfBarrier.EnemyEncryption);
+            Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(37, 28), frameRate, new EnemyEncryption(new char[2] { '#', '*' }, new Point(30, 8), frameRate, 1, TypeOfBarrier.EnemyEncryption), TypeOfBarrier.Question));
             if (CommandList.commandList.Contains("ezpuzz"))
             {
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What does \\0 mean to a computer?", 0, Game1.safeArea.Width);
@@ -161,7 +161,7 @@ namespace Bit_Hacker
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("Which color is B in RGB?", 0, Game1.safeArea.Width);
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("Black", "Beige", "Blue", "Brown", 2);
             }
-            Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(19, 8), FONTSCALE, InteractiveObject.intObjList[InteractiveObject.intObjList.Count - 2] as EnemyEncryption, TypeOfBarrier.Question));
+            Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(19, 8), frameRate, InteractiveObject.intObjList[InteractiveObject.intObjList.Count - 2] as EnemyEncryption, TypeOfBarrier.Question));
             if (CommandList.commandList.Contains("ezpuzz"))
             {
                 Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("Parity can be used for fault tolerance in which of the following RAID's?", 0, Game1.safeArea.Width);
@@ -175,8 +175,8 @@ namespace Bit_Hacker
 			
             if (CommandList.commandList.Contains("encrypt"))
             {
-                new EnemyEncryption(new char[2] { '#', '*' }, new Point(17, 26), FONTSCALE, 2, TypeOfBarrier.EnemyEncryption);
-                Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(20, 24), FONTSCALE, new EnemyEncryption(new char[2] { '#', '*' }, new Point(18, 26), FONTSCALE, 2, TypeOfBarrier.EnemyEncryption), TypeOfBarrier.Question));
+                new EnemyEncryption(new char[2] { '#', '*' }, new Point(17, 26), frameRate, 2, TypeOfBarrier.EnemyEncryption);
+                Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(20, 24), frameRate, new EnemyEncryption(new char[2] { '#', '*' }, new Point(18, 26), frameRate, 2, TypeOfBarrier.EnemyEncryption), TypeOfBarrier.Question));
                 if (CommandList.commandList.Contains("ezpuzz"))
                 {
                     Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("Which of the following is the fastest?", 0, Game1.safeArea.Width);
@@ -187,7 +187,7 @@ namespace Bit_Hacker
                     Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("How many megabytes are in a terrabyte?", 0, Game1.safeArea.Width);
                     Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("1000", "1012", "1024", "1048", 2);
                 }
-                Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(29, 19), FONTSCALE, new EnemyEncryption(new char[2] { '#', '*' }, new Point(19, 26), FONTSCALE, 2, TypeOfBarrier.EnemyEncryption), TypeOfBarrier.Question));
+                Gameplay.riddleList.Add(new Riddle(new char[1] { '?'}, new Point(29, 19), frameRate, new EnemyEncryption(new char[2] { '#', '*' }, new Point(19, 26), frameRate, 2, TypeOfBarrier.EnemyEncryption), TypeOfBarrier.Question));
                 if (CommandList.commandList.Contains("ezpuzz"))
                 {
                     Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What resolution is WUXGA?", 0, Game1.safeArea.Width);
@@ -198,19 +198,19 @@ namespace Bit_Hacker
                     Gameplay.riddleList[Gameplay.riddleList.Count - 1].Question = Game1.WordWrap("What is wi-fi short for?", 0, Game1.safeArea.Width);
                     Gameplay.riddleList[Gameplay.riddleList.Count - 1].MakeChoices("Wireless connection", "Wireless fidelity", "Wireless Frequency", "Just wi-fi, not an acronym", 1);
                 }
-                new EnemyEncryption(new char[2] { '#', '*' }, new Point(20, 26), FONTSCALE, 2, TypeOfBarrier.EnemyEncryption);
-                new EnemyEncryption(new char[2] { '#', '*' }, new Point(21, 26), FONTSCALE, 2, TypeOfBarrier.EnemyEncryption);
+                new EnemyEncryption(new char[2] { '#', '*' }, new Point(20, 26), frameRate, 2, TypeOfBarrier.EnemyEncryption);
+                new EnemyEncryption(new char[2] { '#', '*' }, new Point(21, 26), frameRate, 2, TypeOfBarrier.EnemyEncryption);
             }
 
-            new EnemyServer(new char[1] { 'E'}, new Point(17, 28), FONTSCALE, TypeOfBarrier.Exit);
+            new EnemyServer(new char[1] { 'E'}, new Point(17, 28), frameRate, TypeOfBarrier.Exit);
             mapDimension[17, 27] = exitDown;
-            new EnemyServer(new char[1] { 'E'}, new Point(18, 28), FONTSCALE, TypeOfBarrier.Exit);
+            new EnemyServer(new char[1] { 'E'}, new Point(18, 28), frameRate, TypeOfBarrier.Exit);
             mapDimension[18, 27] = exitDown;
-            new EnemyServer(new char[1] { 'E'}, new Point(19, 28), FONTSCALE, TypeOfBarrier.Exit);
+            new EnemyServer(new char[1] { 'E'}, new Point(19, 28), frameRate, TypeOfBarrier.Exit);
             mapDimension[19, 27] = exitDown;
-            new EnemyServer(new char[1] { 'E'}, new Point(20, 28), FONTSCALE, TypeOfBarrier.Exit);
+            new EnemyServer(new char[1] { 'E'}, new Point(20, 28), frameRate, TypeOfBarrier.Exit);
             mapDimension[20, 27] = exitDown;
-            new EnemyServer(new char[1] { 'E'}, new Point(21, 28), FONTSCALE, TypeOfBarrier.Exit);
+            new EnemyServer(new char[1] { 'E'}, new Point(21, 28), frameRate, TypeOfBarrier.Exit);
             mapDimension[21, 27] = exitDown;
             
 			
@@ -913,7 +913,7 @@ namespace Bit_Hacker
 
             if (CommandList.commandList.Contains("buzz"))
             {
-                new HomeLaser(new char[1] { 'X'}, new Point(16, 7), FONTSCALE, TypeOfBarrier.Barrier, Direction.Up, CommandList.commandList.Contains("laser+") ? 1 : 5);
+                new HomeLaser(new char[1] { 'X'}, new Point(16, 7), frameRate, TypeOfBarrier.Barrier, Direction.Up, CommandList.commandList.Contains("laser+") ? 1 : 5);
             }
 			
 			
@@ -967,8 +967,8 @@ namespace Bit_Hacker
                 numOfTraps = hold;
             }
 
-            new EnemySpawn(new char[1] { '}'}, new Point(5, 19), FONTSCALE, TypeOfBarrier.SpawnPoint, EnemyType.Spyware);
-            new EnemySpawn(new char[1] { '}'}, new Point(33, 19), FONTSCALE, TypeOfBarrier.SpawnPoint, EnemyType.Virus);
+            new EnemySpawn(new char[1] { '}'}, new Point(5, 19), frameRate, TypeOfBarrier.SpawnPoint, EnemyType.Spyware);
+            new EnemySpawn(new char[1] { '}'}, new Point(33, 19), frameRate, TypeOfBarrier.SpawnPoint, EnemyType.Virus);
         }
     }
 }
